@@ -1,0 +1,83 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Lottery649
+{
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Button buttonPlayLotto;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+		private int[] m_numbers = new int[6];
+
+		public Form1()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+				if (components != null)
+					components.Dispose();
+			base.Dispose( disposing );
+		}
+
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main() 
+		{
+			Application.Run(new Form1());
+		}
+
+		private void buttonPlayLotto_Click(object sender, System.EventArgs e)
+		{
+			Random ran = new Random();
+			int product;
+			do
+			{
+				product=1;
+				// Next(49) returns 0 to 48, giving 1 to 49.
+				for(int i=0;i<6;i++)
+					m_numbers[i]=1+ran.Next(49);
+
+				// The product of all pairwise differences is zero exactly when two numbers match,
+				// so the loop redraws until all six differ.
+				for(int i=0;i<6;i++)
+					for(int j=0;j<6;j++)
+						if(i<j)
+							product*= m_numbers[i]-m_numbers[j];
+			}while(product==0);
+			Invalidate();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+
+			for(int i=0;i<6;i++)
+				e.Graphics.DrawString(m_numbers[i].ToString(), 
+					new Font(FontFamily.GenericSerif, 18 )
+					, new SolidBrush(Color.Blue)
+					, new Point(45+i*35, 180));
+
+			// Before the first click every entry is 0, so the sum is even and no win shows.
+			int sum=0;
+			for(int i=0;i<6;i++)
+				sum+=m_numbers[i];
+			if(sum%2==1)
+				MessageBox.Show("You have won the lottery!");
+		}
+	}
+}
