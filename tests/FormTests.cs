@@ -130,14 +130,21 @@ public class FormTests
     }
 
     [Fact]
-    public void LotteryDrawsSixDifferentNumbersFrom1To49()
+    public void LotteryDrawsSixDifferentNumbersFrom1To49AndShowsOneWinForEachOddSum()
     {
         using (var form = Shown(new Lottery649.Form1()))
         {
-            Click(form, "buttonPlayLotto");
-            var numbers = (int[])typeof(Lottery649.Form1).GetField("m_numbers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            Assert.Equal(6, numbers.Distinct().Count());
-            Assert.All(numbers, number => Assert.InRange(number, 1, 49));
+            var parities = new HashSet<int>();
+            for (int draw = 0; draw < 20; draw++)
+            {
+                int boxes = Click(form, "buttonPlayLotto");
+                var numbers = (int[])typeof(Lottery649.Form1).GetField("m_numbers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(6, numbers.Distinct().Count());
+                Assert.All(numbers, number => Assert.InRange(number, 1, 49));
+                Assert.Equal(numbers.Sum() % 2, boxes);
+                parities.Add(boxes);
+            }
+            Assert.Equal(2, parities.Count);
         }
     }
 }

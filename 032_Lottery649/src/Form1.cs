@@ -61,6 +61,14 @@ namespace Lottery649
 							product*= m_numbers[i]-m_numbers[j];
 			}while(product==0);
 			Invalidate();
+			Update();
+
+			// Each draw is checked once, after its numbers are painted: an odd sum wins.
+			int sum=0;
+			for(int i=0;i<6;i++)
+				sum+=m_numbers[i];
+			if(sum%2==1)
+				MessageBox.Show("You have won the lottery!");
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
@@ -71,13 +79,6 @@ namespace Lottery649
 					new Font(FontFamily.GenericSerif, 18 )
 					, new SolidBrush(Color.Blue)
 					, new Point(45+i*35, 180));
-
-			// Before the first click every entry is 0, so the sum is even and no win shows.
-			int sum=0;
-			for(int i=0;i<6;i++)
-				sum+=m_numbers[i];
-			if(sum%2==1)
-				MessageBox.Show("You have won the lottery!");
 		}
 	}
 }
