@@ -54,10 +54,10 @@ namespace DayOfWeek
     private void button1_Click(object sender, System.EventArgs e)
     {
       int calculatedInt=0;
-      // Non-numeric or empty text makes Convert.ToInt32 throw here, before the range check runs.
-      calculatedInt = Convert.ToInt32(textBox1.Text);
+      // Non-numeric or empty text does not parse and resets the form, as a value out of range does.
+      bool parsed = int.TryParse(textBox1.Text, out calculatedInt);
       // The accepted range is 0 to 366 inclusive, so 366 is a valid day.
-      if (calculatedInt > 366 || calculatedInt < 0)
+      if (!parsed || calculatedInt > 366 || calculatedInt < 0)
       {
         MessageBox.Show("The integer is outside of the range specified. Form will be reset.");
         // The reset pairs input 7 with result 0, and 7 % 7 is indeed 0.
