@@ -50,9 +50,16 @@ namespace FtoC_Conversion_withGradientControl
 
         private void Displaybutton_Click(Object sender, EventArgs e)
         {
+            // Empty or non-numeric text is reported, and the boxes and sliders keep what they show.
+            Double degrees;
+            if (!Double.TryParse(Degrees.Text, out degrees))
+            {
+                MessageBox.Show("Degrees must be a number.");
+                return;
+            }
             if (FradioButton.Checked)
             {
-                Double f_Value = Convert.ToDouble(Degrees.Text);
+                Double f_Value = degrees;
                 // Uses floating-point division because f_Value is Double. For example, 212 becomes
                 // (212 - 32) * 5 / 9 = 100.
                 Double c_Value = ((f_Value - 32) * 5 / 9);
@@ -78,7 +85,7 @@ namespace FtoC_Conversion_withGradientControl
             }
             else if (CradioButton.Checked)
             {
-                Double c_Value = Convert.ToDouble(Degrees.Text);
+                Double c_Value = degrees;
                 // For example, 100 becomes 100 * 9 / 5 + 32 = 212, and -40 stays -40.
                 Double f_Value = ((c_Value * 9) / 5 + 32);
 
