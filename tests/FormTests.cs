@@ -59,6 +59,10 @@ public class FormTests
             day.Text = "400";
             Assert.Equal(1, Click(form, "button1"));
             Assert.Equal(("7", "0"), (day.Text, remainder.Text));
+            day.Text = "abc";
+            remainder.Text = "";
+            Assert.Equal(1, Click(form, "button1"));
+            Assert.Equal(("7", "0"), (day.Text, remainder.Text));
         }
     }
 
@@ -113,6 +117,9 @@ public class FormTests
             Click(form, "Displaybutton");
             Assert.Equal(("-40", "-40"), (Find<TextBox>(form, "FtextBox").Text, Find<TextBox>(form, "CtextBox").Text));
             Assert.Equal((-40, -40), (f.Value, c.Value));
+            Find<TextBox>(form, "Degrees").Text = "abc";
+            Assert.Equal(1, Click(form, "Displaybutton"));
+            Assert.Equal(("-40", -40), (Find<TextBox>(form, "FtextBox").Text, f.Value));
         }
     }
 
