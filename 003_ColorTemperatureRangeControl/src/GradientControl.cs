@@ -46,6 +46,7 @@ namespace ColorTemperatureRangeControl
             Rectangle rect2 = new Rectangle(0, height - y2, width, y2);
             SolidBrush brush2 = new SolidBrush(color2);
             e.Graphics.FillRectangle(brush2, rect2);
+            brush2.Dispose();
 
             // portion1 + portion2 must stay below 1.0 so this rectangle has a positive height;
             // LinearGradientBrush throws on an empty rectangle. At the default height 190: y1 = 76
@@ -54,6 +55,7 @@ namespace ColorTemperatureRangeControl
             LinearGradientMode mode = LinearGradientMode.Vertical;
             LinearGradientBrush gradBrush = new LinearGradientBrush(rect3, color1, color2, mode);
             e.Graphics.FillRectangle(gradBrush, rect3);
+            gradBrush.Dispose();
         
 			// Compute square at the top
             Rectangle rect1 = new Rectangle(0, 0, width, (int)(y1*1.1));
@@ -61,18 +63,23 @@ namespace ColorTemperatureRangeControl
             // first rows (83 px versus 76 at height 190).
             SolidBrush brush1 = new SolidBrush(color1);
             e.Graphics.FillRectangle(brush1, rect1);
+            brush1.Dispose();
 			
 			// Add exclamation mark (!)
             FontFamily fontfamily = new FontFamily(GenericFontFamilies.Serif);
             Font font = new Font(fontfamily, 8);
             SolidBrush blackbrush = new SolidBrush(Color.Black);
             e.Graphics.DrawString("!", font, blackbrush, new Point(-4 + this.Size.Width/2, 10));
+            blackbrush.Dispose();
+            font.Dispose();
+            fontfamily.Dispose();
 			
 			// draw a rectangle border
             Pen pen = new Pen(Color.Black, 1);
             // Width and height are reduced by one because DrawRectangle strokes the right and
             // bottom edges at x + width and y + height, which would fall outside the control.
             e.Graphics.DrawRectangle(pen, 0, 0, width-1, height-1);	
+            pen.Dispose();
         }
     }
 }

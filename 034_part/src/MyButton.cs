@@ -11,5 +11,6 @@ class MyButton : Button
         Pen myPen = new Pen(Color.Black, 1);
 
         pe.Graphics.DrawEllipse(myPen, 10, 10, Bounds.Width - 20, Bounds.Height - 20);
+        myPen.Dispose();
     }
 }
