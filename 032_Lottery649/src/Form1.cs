@@ -45,7 +45,8 @@ namespace Lottery649
 		private void buttonPlayLotto_Click(object sender, System.EventArgs e)
 		{
 			Random ran = new Random();
-			int product;
+			// A double holds the product of the fifteen differences without wrapping around to zero.
+			double product;
 			do
 			{
 				product=1;
@@ -74,11 +75,16 @@ namespace Lottery649
 		protected override void OnPaint(PaintEventArgs e)
 		{
 
+			// One font and one brush serve all six numbers and are released after them.
+			Font font=new Font(FontFamily.GenericSerif, 18 );
+			SolidBrush brush=new SolidBrush(Color.Blue);
 			for(int i=0;i<6;i++)
 				e.Graphics.DrawString(m_numbers[i].ToString(), 
-					new Font(FontFamily.GenericSerif, 18 )
-					, new SolidBrush(Color.Blue)
+					font
+					, brush
 					, new Point(45+i*35, 180));
+			brush.Dispose();
+			font.Dispose();
 		}
 	}
 }
