@@ -49,8 +49,9 @@ namespace IntegerFactorsWithJaggy
 
                 bool isPrime = true;
                 // Each divisor is stored at its own index, and zero marks a non-divisor. The array
-                // grows with the input, so a large N allocates a large array.
-                int[] iBIG = new int[inumber + 1];  //One extra element so that inumber itself can be used as an index
+                // grows with the input, so a large N allocates a large array; below zero it holds
+                // one unused element, as no divisor is counted there.
+                int[] iBIG = new int[Max(inumber, 0) + 1];  //One extra element so that inumber itself can be used as an index
                 int counter = 0;
                 int i;
                 for (i = 1; i <= inumber; i++)      //Will catch inumber itself as a divisor
