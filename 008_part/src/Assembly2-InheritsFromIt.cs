@@ -23,9 +23,9 @@ public class UnrelatedClassInAssembly2
 	public void TestUnrelatedClass()
 	{
 		// Only public members of first-library types are callable from this unrelated class.
-		SubClassInAssembly1 transivedClass = new SubClassInAssembly1();
-		transivedClass.PublicMethod1();
-		transivedClass.PublicMethod2();
+		SubClassInAssembly1 subClass = new SubClassInAssembly1();
+		subClass.PublicMethod1();
+		subClass.PublicMethod2();
 
 		UnrelatedClassInAssembly1 unrelatedClass = new UnrelatedClassInAssembly1();
 		unrelatedClass.PublicMethod3();
