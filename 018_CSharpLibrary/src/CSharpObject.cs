@@ -37,7 +37,7 @@ namespace CSharpLibrary
                 d = a;
                 a = b;
                 // The remainder takes the sign of a, so a negative result is possible.
-                b = d %= b;
+                b = d % b;
             }
 
             return a; 
