@@ -76,7 +76,7 @@ namespace FtoC_Conversion_withGradientControl
 
                 if (c_Value > CMaxTemp)
                     c_Value = CMaxTemp;
-                if (c_Value < FMinTemp)
+                if (c_Value < CMinTemp)
                     c_Value = CMinTemp;
 
                 // The cast truncates toward zero, so 98.6 becomes 98 and -17.8 becomes -17.
@@ -99,7 +99,7 @@ namespace FtoC_Conversion_withGradientControl
 
                 if (c_Value > CMaxTemp)
                     c_Value = CMaxTemp;
-                if (c_Value < FMinTemp)
+                if (c_Value < CMinTemp)
                     c_Value = CMinTemp;
 
                 FtrackBar.Value = (Int32)f_Value;
