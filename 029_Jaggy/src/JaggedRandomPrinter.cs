@@ -9,20 +9,20 @@ namespace Jaggy
 		Random r = new Random();
 			int[][] ar = { new int[4], new int[5] }; //an array of arrays suffices.
 
-			for (int column = 0; column < ar.Length; column++)
+			for (int row = 0; row < ar.Length; row++)
 		{
 			// Rows get length index + 4: 4 then 5 cells.
-			ar[column] = new int[column + 4];
-			for (int row = 0; row < ar[column].Length; row++)
+			ar[row] = new int[row + 4];
+			for (int column = 0; column < ar[row].Length; column++)
 			{
 				// Next(3) yields 0, 1 or 2.
-				ar[column][row] = (int)r.Next(3);
+				ar[row][column] = (int)r.Next(3);
 			}
 		}
-		for (int column = 0; column < 2; column++)
+		for (int row = 0; row < 2; row++)
 		{
-			for (int row = 0; row < ar[column].Length; row++)
-				Console.Write(ar[column][row] + "\t");
+			for (int column = 0; column < ar[row].Length; column++)
+				Console.Write(ar[row][column] + "\t");
 			Console.WriteLine("\n");
 		}
 	}
