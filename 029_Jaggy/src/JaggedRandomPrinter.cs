@@ -16,7 +16,7 @@ namespace Jaggy
 			for (int column = 0; column < ar[row].Length; column++)
 			{
 				// Next(3) yields 0, 1 or 2.
-				ar[row][column] = (int)r.Next(3);
+				ar[row][column] = r.Next(3);
 			}
 		}
 		for (int row = 0; row < 2; row++)
