@@ -19,7 +19,7 @@ namespace Jaggy
 				ar[row][column] = r.Next(3);
 			}
 		}
-		for (int row = 0; row < 2; row++)
+		for (int row = 0; row < ar.Length; row++)
 		{
 			for (int column = 0; column < ar[row].Length; column++)
 				Console.Write(ar[row][column] + "\t");
