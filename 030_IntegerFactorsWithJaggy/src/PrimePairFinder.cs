@@ -45,9 +45,6 @@ namespace IntegerFactorsWithJaggy
                 inumber = inumber + kj * delta; // Second time through delta will be added here
                 WriteLine("Processing the number {0}:", inumber);
 
-                int j = (int)Sqrt((double)inumber);
-
-                bool isPrime = true;
                 // Each divisor is stored at its own index, and zero marks a non-divisor. The array
                 // grows with the input, so a large N allocates a large array; below zero it holds
                 // one unused element, as no divisor is counted there.
@@ -59,7 +56,6 @@ namespace IntegerFactorsWithJaggy
                     {
                         iBIG[i] = i;        //If we found a divisor i, assign it to big array
                         counter++;          //counter will then end up with size of integer factor array
-                        isPrime = false;
                     }
                 WriteLine();
                 WriteLine("The number of integer factors is {0}.", counter);
