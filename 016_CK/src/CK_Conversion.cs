@@ -10,15 +10,13 @@ namespace CK
         public double CtoK_Convert(double c) 
         {
             // For example, 25 degrees Celsius gives 298 Kelvin.
-            double k = c + 273;
-            return k;
+            return c + 273;
         }
             
         /// This method is used to convert Kelvin to Celsius    
         public double KtoC_Convert(double k) 
         {
-            double c = k - 273;
-            return c;
+            return k - 273;
         }
     }
 }

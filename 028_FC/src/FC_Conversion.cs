@@ -6,17 +6,13 @@ namespace FC
 		public double FtoC_Convert(double f)
 		{
 		// Subtract 32 before scaling; e.g. 212 gives 180*5/9 = 100.
-		double result = (f - 32) * 5 / 9;
-
-		return result;
+		return (f - 32) * 5 / 9;
 		}
 		
 		public double CtoF_Convert(double c)
 		{
 		// Scale before adding 32; e.g. 100 gives 180+32 = 212.
-		double result = c * 9 / 5 + 32;
-
-		return result;
+		return c * 9 / 5 + 32;
 		}
 	}
 }
