@@ -24,19 +24,19 @@ namespace MyCustomExceptionNamespace
 		/// </summary>
 		public MyCustomTrackBarException (string complaint) : base (complaint)
 		{
-			string del = "The following trackbar exception "
+			string prefix = "The following trackbar exception "
 				+ "has been detected: \n\t";
 			// Set custom message. (Add complaint to the end.)
-			custom_message = del + complaint;
+			custom_message = prefix + complaint;
 		}
 
 		public MyCustomTrackBarException (string complaint, Exception inner)
 			: base (complaint, inner)
 		{
-			string del = "The following trackbar exception "
+			string prefix = "The following trackbar exception "
 				+ "has been detected: \n\t";
 			// Set custom message. (Add complaint to the end.)
-			custom_message = del + complaint;
+			custom_message = prefix + complaint;
 		}
 
 		// Create "read-write" mutator (and accessor) for custom message.
